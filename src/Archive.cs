@@ -289,6 +289,22 @@ namespace Newproj
         }
         //////////////////////////////////////////////
         //////////////////////////////////////////////
+        private void graphDlg_Close(object sender, System.EventArgs e)
+        {
+            // A chart's caption is its row's parameter name, so its row opens a chart again.
+            if (arhive_t_b)
+            {
+                foreach (DataGridViewRow row in dataGridView1.Rows)
+                {
+                    if (row.Cells[0].Value.ToString() == ((Form)sender).Text)
+                    {
+                        row.Cells[3].Value = "0";
+                    }
+                }
+            }
+        }
+        //////////////////////////////////////////////
+        //////////////////////////////////////////////
         private string monthNumToStrF(string str_month_s)
         {
             string month_s;

@@ -91,6 +91,7 @@ namespace Newproj
             this.com_connect_btn = new System.Windows.Forms.Button();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
             this.porog1_btn = new System.Windows.Forms.Label();
+            this.archive_btn = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.filtr_pic)).BeginInit();
             this.panel1.SuspendLayout();
             this.get_fizaddr_gr.SuspendLayout();
@@ -769,6 +770,7 @@ namespace Newproj
             // groupBox8
             // 
             this.groupBox8.Controls.Add(this.porog1_btn);
+            this.groupBox8.Controls.Add(this.archive_btn);
             this.groupBox8.Controls.Add(this.action_box);
             this.groupBox8.Font = new System.Drawing.Font("Verdana", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.groupBox8.Location = new System.Drawing.Point(9, 439);
@@ -786,6 +788,20 @@ namespace Newproj
             this.porog1_btn.Size = new System.Drawing.Size(184, 18);
             this.porog1_btn.TabIndex = 372;
             this.porog1_btn.Click += new System.EventHandler(this.porog1_btn_Click);
+            // 
+            // archive_btn
+            // 
+            this.archive_btn.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.archive_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.archive_btn.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.archive_btn.Location = new System.Drawing.Point(210, -2);
+            this.archive_btn.Name = "archive_btn";
+            this.archive_btn.Size = new System.Drawing.Size(80, 25);
+            this.archive_btn.TabIndex = 373;
+            this.archive_btn.Text = "Архив";
+            this.tooltips.SetToolTip(this.archive_btn, "Архив параметров");
+            this.archive_btn.UseVisualStyleBackColor = true;
+            this.archive_btn.Click += new System.EventHandler(this.archive_btn_Click);
             // 
             // Form1
             // 
@@ -872,6 +888,7 @@ namespace Newproj
         private System.Windows.Forms.Label HL3;
         private System.Windows.Forms.Label HL3_txt;
         private System.Windows.Forms.Label porog1_btn;
+        private System.Windows.Forms.Button archive_btn;
         private System.Windows.Forms.Button req_tele_btn;
         private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.TextBox vadr_fiz_txt;

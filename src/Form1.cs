@@ -4,6 +4,7 @@ using System.IO.Ports;
 using System.Drawing;
 using System.Windows.Forms;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 namespace Newproj
 {
@@ -111,6 +112,39 @@ namespace Newproj
 
 
         #region Форма, её загрузка и закрытие
+        /// <summary>
+        /// The log file is set first, since every log line rewrites it. The designer holds the
+        /// address group at its extras-shown size, so it is laid out here as label12_Click hides
+        /// the extras.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            refreshLogFileF();
+            System.IO.Directory.CreateDirectory(Application.StartupPath + "\\Reports\\Archive");
+            readFizaddrFileF();
+            panel1.Visible = true;
+            moveFizaddrGrF(110);
+            initDeviceStatesF();
+            timer_ans_cnt_max = 5;
+            timer_tick_cnt_max = RCV_tmr.Interval;
+            com_port.Text = serialPort1.PortName;
+            timerTP.Start();
+            timerAns.Start();
+            RCV_tmr.Start();
+        }
+
+        private void Form1_Close(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen == true)
+            {
+                serialPort1.Close();
+            }
+            if (s_bAddrTabChange)
+            {
+                refreshFizaddrFileF();
+            }
+        }
+
 
 
 
@@ -118,6 +152,21 @@ namespace Newproj
 
 
         #region Для работы с лог-файлом
+
+        private string getCurDateF()
+        {
+            return DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss");
+        }
+
+        /// <summary>
+        /// Starts a new log file in Reports\Log, named by the date and time to the millisecond.
+        /// </summary>
+        private void refreshLogFileF()
+        {
+            string log_dir = Application.StartupPath + "\\Reports\\Log\\";
+            System.IO.Directory.CreateDirectory(log_dir);
+            actions_log_path = log_dir + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss.fff") + ".txt";
+        }
 
         private void logAddMsgF(string log_msg)
         {
@@ -130,6 +179,61 @@ namespace Newproj
 
         #region Действия с файлами
 
+        /// <summary>
+        /// Writes data to path + name as single-byte Cyrillic, replacing the file when rewrite is
+        /// true and appending to it otherwise.
+        /// </summary>
+        private void writeStrDataF(string path, string name, string data, bool rewrite)
+        {
+            byte[] data_uc = new byte[data.Length];
+            for (int i = 0; i < data.Length; i++)
+            {
+                data_uc[i] = charToAsciiF(data[i]);
+            }
+            using (System.IO.FileStream file = new System.IO.FileStream(path + name, rewrite ? System.IO.FileMode.Create : System.IO.FileMode.Append))
+            {
+                file.Write(data_uc, 0, data_uc.Length);
+            }
+        }
+
+        /// <summary>
+        /// Writes one line a row: valve number, a tab, physical address. Returns the number of
+        /// rows written; with no rows the file is left as it is.
+        /// </summary>
+        private int saveFizaddrFileF()
+        {
+            int i;
+            for (i = 0; i < get_fizaddr_tab.Rows.Count; i++)
+            {
+                writeStrDataF(Application.StartupPath, "\\fizaddr.txt", Convert.ToString(get_fizaddr_tab.Rows[i].Cells[0].Value) + "\t" + Convert.ToString(get_fizaddr_tab.Rows[i].Cells[1].Value) + "\r\n", i == 0);
+            }
+            return i;
+        }
+
+        private void readFizaddrFileF()
+        {
+            string fizaddr_path = Application.StartupPath + "\\fizaddr.txt";
+            System.Text.StringBuilder data_s = new System.Text.StringBuilder();
+
+            if (System.IO.File.Exists(fizaddr_path))
+            {
+                foreach (byte code_uc in System.IO.File.ReadAllBytes(fizaddr_path))
+                {
+                    data_s.Append(asciiToCharF(code_uc));
+                }
+                foreach (string line_s in data_s.ToString().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string[] cells_s = line_s.Split('\t');
+                    if (cells_s.Length == 2)
+                    {
+                        get_fizaddr_tab.Rows.Add(cells_s[0], cells_s[1]);
+                        search_txt.AutoCompleteCustomSource.Add(cells_s[1]);
+                    }
+                }
+            }
+            s_bAddrTabChange = false;
+        }
+
 
         private void refreshFizaddrFileF()
         {
@@ -140,6 +244,60 @@ namespace Newproj
         #endregion
 
         #region Работа с COM-портом обработка событий изменения состояния порта
+        /// <summary>
+        /// Each click takes the next port name of the system, wrapping round.
+        /// </summary>
+        private void set_com_btn_Click(object sender, EventArgs e)
+        {
+            string[] ports_s = SerialPort.GetPortNames();
+            if (ports_s.Length == 0)
+            {
+                MessageBox.Show("СОМ-порты не найдены!", "Ошибка настройки СОМ-порта", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                if (serialPort1.IsOpen == true)
+                {
+                    serialPort1.Close();
+                    com_connect_btn.Text = "Соединить";
+                }
+                com_ports_num = (byte)((Array.IndexOf(ports_s, serialPort1.PortName) + 1) % ports_s.Length);
+                serialPort1.PortName = ports_s[com_ports_num];
+                com_port.Text = serialPort1.PortName;
+                logAddMsgF("Выбран СОМ-порт " + serialPort1.PortName + ".");
+            }
+        }
+
+        private void com_connect_btn_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen == true)
+            {
+                serialPort1.Close();
+                com_connect_btn.Text = "Соединить";
+                logAddMsgF("СОМ-порт " + serialPort1.PortName + " закрыт.");
+            }
+            else
+            {
+                try
+                {
+                    serialPort1.Open();
+                    // The first answer after opening shows all four states in the log.
+                    start_b = true;
+                    com_connect_btn.Text = "Разъединить";
+                    logAddMsgF("СОМ-порт " + serialPort1.PortName + " открыт.");
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Ошибка открытия СОМ-порта", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
+        private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        {
+            // Mono on Linux never raises this event, so RCVElapsedF reads the port on RCV_tmr.
+        }
+
         /// <summary>
         /// Any serial error or modem pin change closes the port. After that, the button handlers
         /// report a closed port until it is reconnected.
@@ -156,6 +314,37 @@ namespace Newproj
         #endregion
 
         #region Обработчики событий изменений статуса устройства
+
+        /// <summary>
+        /// Shows the state word on the four lamps and logs each state that changed; old values
+        /// of 2 after the port opened log all four.
+        /// </summary>
+        private void showValveStateF()
+        {
+            int[] old_i = new int[4];
+            int[] new_i = new int[4];
+            for (int i = 0; i < 4; i++)
+            {
+                old_i[i] = start_b ? 2 : ((im_state_us >> i) & 1);
+                new_i[i] = (im_state_cur_us >> i) & 1;
+            }
+            checkActionColorF(old_i[0], new_i[0], "Клапан закрыт.", "Клапан открыт.", HL0);
+            checkLampF(old_i[1], new_i[1], "Батареи разряжены", "Заряд в норме", HL1);
+            checkLampF(old_i[2], new_i[2], "Есть ошибки", "Ошибок нет", HL2);
+            checkLampF(old_i[3], new_i[3], "Заблокирован", "Разблокирован", HL3);
+            im_state_us = im_state_cur_us;
+            start_b = false;
+        }
+
+        /// <summary>
+        /// Tomato with pos_ans for 1, LightGreen with neg_ans otherwise, and the log as checkActionF.
+        /// </summary>
+        private int checkLampF(int old_val, int new_val, string pos_ans, string neg_ans, Label lamp_lab)
+        {
+            lamp_lab.BackColor = (new_val == 1) ? System.Drawing.Color.Tomato : System.Drawing.Color.LightGreen;
+            this.Controls.Find(lamp_lab.Name + "_txt", true)[0].Text = (new_val == 1) ? pos_ans : neg_ans;
+            return checkActionF(old_val, new_val, pos_ans + ".", neg_ans + ".");
+        }
 
 
         private void imStateImgRefreshF(int im_state_cur_l, int im_crash_l)
@@ -302,6 +491,40 @@ namespace Newproj
         #endregion
 
         #region Обработка события таймера анимации движения трубопроводов
+        /// <summary>
+        /// Sends the pending command on the first tick after a press, then waits for its answer
+        /// until timer_ans_cnt reaches timer_ans_cnt_max. ctrl_btn_pressed_b marks it sent.
+        /// </summary>
+        private void timerAnimElapsedF(object sender, System.EventArgs e)
+        {
+            if (timer_ans_cnt >= timer_ans_cnt_max)
+            {
+                logAddMsgF("Нет ответа от клапана.");
+                vopen_down_b = false;
+                vclose_down_b = false;
+                vblock_down_b = false;
+                vunblock_down_b = false;
+                ctrl_btn_pressed_b = false;
+                timerAnim.Stop();
+            }
+            else if (!ctrl_btn_pressed_b)
+            {
+                ctrl_btn_pressed_b = true;
+                sendCommandF(pendingComF());
+            }
+        }
+
+        /// <summary>
+        /// The code of the pending command: 0x01 open, 0x02 close, 0x03 block, 0x04 unblock, 0 none.
+        /// </summary>
+        private byte pendingComF()
+        {
+            if (vopen_down_b) return 0x01;
+            if (vclose_down_b) return 0x02;
+            if (vblock_down_b) return 0x03;
+            if (vunblock_down_b) return 0x04;
+            return 0;
+        }
        
         #endregion
 
@@ -320,6 +543,83 @@ namespace Newproj
 
 
         #region Обработка события таймера для получения и обработки данных по COM-порту
+        private void RCVElapsedF(object sender, System.EventArgs e)
+        {
+            if ((serialPort1.IsOpen == true) && (serialPort1.BytesToRead > 0))
+            {
+                byte[] rcv_arr = new byte[serialPort1.BytesToRead];
+                bytes_to_read_len = serialPort1.Read(rcv_arr, 0, rcv_arr.Length);
+                for (bytes_rd_pos = 0; bytes_rd_pos < bytes_to_read_len; bytes_rd_pos++)
+                {
+                    rcvByteF(rcv_arr[bytes_rd_pos]);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Answer frame: 0xAA, 0x55, LEN, COM, ADRL, state low, state high, ADRH, CS. LEN counts
+        /// the bytes from LEN through CS; bytes_to_read holds them.
+        /// </summary>
+        private void rcvByteF(byte arg_uc)
+        {
+            if (!rcv_55_b)
+            {
+                rcv_55_b = rcv_AA_b && (arg_uc == 0x55);
+                rcv_AA_b = (arg_uc == 0xAA);
+                rd_cnt = 0;
+            }
+            else
+            {
+                if (rd_cnt == 0)
+                {
+                    rd_len = arg_uc;
+                    bytes_to_read = new byte[256];
+                }
+                bytes_to_read[rd_cnt] = arg_uc;
+                rd_cnt++;
+                if (rd_cnt >= rd_len)
+                {
+                    rcv_AA_b = false;
+                    rcv_55_b = false;
+                    rcvFrameF();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Drops a frame that is not an answer, has a wrong checksum or is for another valve.
+        /// </summary>
+        private void rcvFrameF()
+        {
+            string[] com_names_s = { "", "ОТКРЫТЬ", "ЗАКРЫТЬ", "ЗАБЛОКИРОВАТЬ", "РАЗБЛОКИРОВАТЬ" };
+            byte cs = 0;
+            for (int i = 0; i < rd_len - 1; i++)
+            {
+                cs = (byte)(cs ^ bytes_to_read[i]);
+            }
+            if ((rd_len == 7) && (cs == bytes_to_read[6]))
+            {
+                LEN = bytes_to_read[0];
+                COM = bytes_to_read[1];
+                ADRL = bytes_to_read[2];
+                ADRH = bytes_to_read[5];
+                if ((ADRL == g_ucVadrL) && (ADRH == g_ucVadrH))
+                {
+                    if ((COM != 0) && (COM == pendingComF()))
+                    {
+                        timerAnim.Stop();
+                        vopen_down_b = false;
+                        vclose_down_b = false;
+                        vblock_down_b = false;
+                        vunblock_down_b = false;
+                        ctrl_btn_pressed_b = false;
+                        logAddMsgF("Клапан выполнил команду " + com_names_s[COM] + ".");
+                    }
+                    im_state_cur_us = (UInt16)(bytes_to_read[3] | (bytes_to_read[4] << 8));
+                    showValveStateF();
+                }
+            }
+        }
 
      
 
@@ -333,6 +633,45 @@ namespace Newproj
         #endregion
 
         #region Передача данных по СОМ
+        /// <summary>
+        /// Builds a valve command frame as form1_send_porog1 builds its own: own address, 0xAA
+        /// 0x55, length 0x04 (goes out as 0x05), command, low valve address.
+        /// </summary>
+        private void sendCommandF(byte arg_ucCom)
+        {
+            byte[] send_arr = new byte[6];
+            send_arr[0] = svoyadr_uc;
+            send_arr[1] = 0xAA;
+            send_arr[2] = 0x55;
+            send_arr[3] = 0x04;
+            send_arr[4] = arg_ucCom;
+            send_arr[5] = g_ucVadrL;
+
+            sendDataComPort(send_arr, 3);
+        }
+
+        /// <summary>
+        /// A whole number 0-2047 (eleven DIP switches) sets the valve address of every frame.
+        /// </summary>
+        private void vadr_txt_TextChanged(object sender, EventArgs e)
+        {
+            int val_i;
+            if (int.TryParse(vadr_txt.Text, out val_i) && (val_i >= 0) && (val_i <= 2047))
+            {
+                g_ucVadrL = (byte)(val_i & 0xFF);
+                g_ucVadrH = (byte)(val_i >> 8);
+            }
+        }
+
+        private void svoyadr_txt_TextChanged(object sender, EventArgs e)
+        {
+            byte val_uc;
+            if (byte.TryParse(svoyadr_txt.Text, out val_uc))
+            {
+                svoyadr_uc = val_uc;
+            }
+        }
+
         /// <summary>
         /// Appends two bytes after the frame: the high address byte, then an XOR checksum. The byte
         /// at arg_ucShift is incremented before summing, so callers put the length there one lower
@@ -497,23 +836,11 @@ namespace Newproj
                 req_f_txt.Visible = false;
                 req_t_btn.Visible = false;
                 req_f_btn.Visible = false;
-                get_fizaddr_gr.Height = get_fizaddr_gr.Height + 110;
-                get_fizaddr_tab.Height = get_fizaddr_tab.Height + 110;
-                search_txt.Location = new Point(search_txt.Location.X, search_txt.Location.Y + 110);
-                add_addr_btn.Location = new Point(add_addr_btn.Location.X, add_addr_btn.Location.Y + 110);
-                del_addr_btn.Location = new Point(del_addr_btn.Location.X, del_addr_btn.Location.Y + 110);
-                save_addr_btn.Location = new Point(save_addr_btn.Location.X, save_addr_btn.Location.Y + 110);
-                search_addr_btn.Location = new Point(search_addr_btn.Location.X, search_addr_btn.Location.Y + 110);
+                moveFizaddrGrF(110);
             }
             else
             {
-                get_fizaddr_gr.Height = get_fizaddr_gr.Height - 110;
-                get_fizaddr_tab.Height = get_fizaddr_tab.Height - 110;
-                search_txt.Location = new Point(search_txt.Location.X, search_txt.Location.Y - 110);
-                add_addr_btn.Location = new Point(add_addr_btn.Location.X, add_addr_btn.Location.Y - 110);
-                del_addr_btn.Location = new Point(del_addr_btn.Location.X, del_addr_btn.Location.Y - 110);
-                save_addr_btn.Location = new Point(save_addr_btn.Location.X, save_addr_btn.Location.Y - 110);
-                search_addr_btn.Location = new Point(search_addr_btn.Location.X, search_addr_btn.Location.Y - 110);
+                moveFizaddrGrF(-110);
                 textBox2.Visible = true;
                 textBox3.Visible = true;
                 textBox4.Visible = true;
@@ -528,6 +855,21 @@ namespace Newproj
             }
         }
 
+
+        /// <summary>
+        /// Grows the address group and its table by arg_iShift pixels and moves the search box and
+        /// its four buttons down by as much.
+        /// </summary>
+        private void moveFizaddrGrF(int arg_iShift)
+        {
+            get_fizaddr_gr.Height = get_fizaddr_gr.Height + arg_iShift;
+            get_fizaddr_tab.Height = get_fizaddr_tab.Height + arg_iShift;
+            search_txt.Location = new Point(search_txt.Location.X, search_txt.Location.Y + arg_iShift);
+            add_addr_btn.Location = new Point(add_addr_btn.Location.X, add_addr_btn.Location.Y + arg_iShift);
+            del_addr_btn.Location = new Point(del_addr_btn.Location.X, del_addr_btn.Location.Y + arg_iShift);
+            save_addr_btn.Location = new Point(save_addr_btn.Location.X, save_addr_btn.Location.Y + arg_iShift);
+            search_addr_btn.Location = new Point(search_addr_btn.Location.X, search_addr_btn.Location.Y + arg_iShift);
+        }
 
         /// <summary>
         /// Only records which command is pending and restarts the answer counter and animation
@@ -632,7 +974,7 @@ namespace Newproj
 
         private void porog1_btn_Click(object sender, EventArgs e)
         {
-
+            form1_send_porog1();
         }
 
         /// <summary>
@@ -674,6 +1016,82 @@ namespace Newproj
             {
                 MessageBox.Show("СОМ-порт радиоканала закрыт!", "Ошибка отправки данных", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>
+        /// Answer wait in whole seconds, at least 1.
+        /// </summary>
+        private void req_t_btn_Click(object sender, EventArgs e)
+        {
+            int val_i;
+            if (int.TryParse(req_t_txt.Text, out val_i) && (val_i >= 1))
+            {
+                timer_ans_cnt_max = val_i;
+                logAddMsgF("Время ожидания ответа: " + val_i + " с.");
+            }
+            else
+            {
+                MessageBox.Show("Введите время ожидания ответа в секундах, не меньше 1!", "Ошибка ввода", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Poll frequency from 1 to 1000 Hz; RCV_tmr reads the port every 1000 / frequency ms.
+        /// </summary>
+        private void req_f_btn_Click(object sender, EventArgs e)
+        {
+            int val_i;
+            if (int.TryParse(req_f_txt.Text, out val_i) && (val_i >= 1) && (val_i <= 1000))
+            {
+                timer_tick_cnt_max = 1000 / val_i;
+                RCV_tmr.Interval = timer_tick_cnt_max;
+                logAddMsgF("Частота опроса: " + val_i + " Гц.");
+            }
+            else
+            {
+                MessageBox.Show("Введите частоту опроса от 1 до 1000 Гц!", "Ошибка ввода", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Cells are never null: del_addr_btn_Click calls ToString on them.
+        /// </summary>
+        private void add_addr_btn_Click(object sender, EventArgs e)
+        {
+            int ind = get_fizaddr_tab.Rows.Add(vadr_txt.Text, vadr_fiz_txt.Text);
+            search_txt.AutoCompleteCustomSource.Add(vadr_fiz_txt.Text);
+            get_fizaddr_tab.Rows[ind].Cells[0].Selected = true;
+            s_bAddrTabChange = true;
+        }
+
+        /// <summary>
+        /// Picks the valve of the double-clicked row; a header double-click gives row -1.
+        /// </summary>
+        private void fizaddr_tab_CellDClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                vadr_txt.Text = Convert.ToString(get_fizaddr_tab.Rows[e.RowIndex].Cells[0].Value);
+                vadr_fiz_txt.Text = Convert.ToString(get_fizaddr_tab.Rows[e.RowIndex].Cells[1].Value);
+            }
+        }
+
+        private void dip_sw_btn_Click(object sender, EventArgs e)
+        {
+            DipSwitchAddr dipDlg = new DipSwitchAddr();
+            dipDlg.setAddrValF(vadr_txt.Text);
+            if (dipDlg.ShowDialog() == DialogResult.OK)
+            {
+                vadr_txt.Text = dipDlg.getAddrValF().ToString();
+            }
+            dipDlg.Dispose();
+        }
+
+        private void archive_btn_Click(object sender, EventArgs e)
+        {
+            Archive archiveDlg = new Archive();
+            archiveDlg.ShowDialog();
+            archiveDlg.Dispose();
         }
 
         private void fizaddr_tab_CellChanged(object sender, DataGridViewCellEventArgs e)
@@ -725,9 +1143,7 @@ namespace Newproj
             string find_str = null;
             
 
-            // The placeholder text here differs from the one set in search_txt_LostFocus, so the
-            // placeholder itself is not rejected by this check.
-            if ((search_txt.Text.Length != 0) && (search_txt.Text != "Поиск"))
+            if ((search_txt.Text.Length != 0) && (search_txt.Text != "Строка поиска"))
             {
                 ind = get_fizaddr_tab.SelectedCells[0].RowIndex;
                 find_b = false;
