@@ -1060,7 +1060,7 @@ namespace Newproj
         {
             int ind = get_fizaddr_tab.Rows.Add(vadr_txt.Text, vadr_fiz_txt.Text);
             search_txt.AutoCompleteCustomSource.Add(vadr_fiz_txt.Text);
-            get_fizaddr_tab.Rows[ind].Cells[0].Selected = true;
+            get_fizaddr_tab.CurrentCell = get_fizaddr_tab.Rows[ind].Cells[0];
             s_bAddrTabChange = true;
         }
 
@@ -1163,7 +1163,7 @@ namespace Newproj
                     find_str = get_fizaddr_tab.Rows[i].Cells[1].Value.ToString().Trim();
                     if (find_str == search_txt.Text)
                     {
-                        get_fizaddr_tab.Rows[i].Cells[0].Selected = true;
+                        get_fizaddr_tab.CurrentCell = get_fizaddr_tab.Rows[i].Cells[0];
                         find_b = true;
                         break;
                     }
@@ -1181,7 +1181,7 @@ namespace Newproj
                         DialogResult result = MessageBox.Show("Поиск не дал результатов! Повторить с самого начала?", "Поиск окончен", MessageBoxButtons.RetryCancel, MessageBoxIcon.Information);
                         if (result == DialogResult.Retry)
                         {
-                            get_fizaddr_tab.Rows[get_fizaddr_tab.Rows.Count - 1].Cells[0].Selected = true;
+                            get_fizaddr_tab.CurrentCell = get_fizaddr_tab.Rows[get_fizaddr_tab.Rows.Count - 1].Cells[0];
                             runSearchF();
                         }
                     }
