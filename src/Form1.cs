@@ -500,18 +500,26 @@ namespace Newproj
             if (timer_ans_cnt >= timer_ans_cnt_max)
             {
                 logAddMsgF("Нет ответа от клапана.");
-                vopen_down_b = false;
-                vclose_down_b = false;
-                vblock_down_b = false;
-                vunblock_down_b = false;
-                ctrl_btn_pressed_b = false;
-                timerAnim.Stop();
+                endCommandF();
             }
             else if (!ctrl_btn_pressed_b)
             {
                 ctrl_btn_pressed_b = true;
                 sendCommandF(pendingComF());
             }
+        }
+
+        /// <summary>
+        /// Ends the wait for an answer: no command is pending and timerAnim stops.
+        /// </summary>
+        private void endCommandF()
+        {
+            vopen_down_b = false;
+            vclose_down_b = false;
+            vblock_down_b = false;
+            vunblock_down_b = false;
+            ctrl_btn_pressed_b = false;
+            timerAnim.Stop();
         }
 
         /// <summary>
@@ -607,12 +615,7 @@ namespace Newproj
                 {
                     if ((COM != 0) && (COM == pendingComF()))
                     {
-                        timerAnim.Stop();
-                        vopen_down_b = false;
-                        vclose_down_b = false;
-                        vblock_down_b = false;
-                        vunblock_down_b = false;
-                        ctrl_btn_pressed_b = false;
+                        endCommandF();
                         logAddMsgF("Клапан выполнил команду " + com_names_s[COM] + ".");
                     }
                     im_state_cur_us = (UInt16)(bytes_to_read[3] | (bytes_to_read[4] << 8));
