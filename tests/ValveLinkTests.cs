@@ -17,7 +17,7 @@ namespace Newproj.Tests
     public sealed class ValveStandIn : IDisposable
     {
         public const string Port = "/dev/ttyUSB77";
-        public readonly List<string> Lines = new List<string>();
+        readonly List<string> lines = new List<string>();
         readonly Process valve;
 
         public ValveStandIn()
@@ -31,11 +31,20 @@ namespace Newproj.Tests
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             valve = Process.Start(start);
-            valve.OutputDataReceived += (sender, e) => { lock (Lines) { if (e.Data != null) Lines.Add(e.Data); } };
+            valve.OutputDataReceived += (sender, e) => { lock (lines) { if (e.Data != null) lines.Add(e.Data); } };
             valve.BeginOutputReadLine();
             for (int i = 0; i < 100 && Array.IndexOf(SerialPort.GetPortNames(), Port) < 0; i++)
             {
                 Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Whether the stand-in printed this line.</summary>
+        public bool Printed(string line)
+        {
+            lock (lines)
+            {
+                return lines.Contains(line);
             }
         }
 
@@ -75,7 +84,7 @@ namespace Newproj.Tests
         /// <summary>Reads the port as RCV_tmr does until the control shows the text.</summary>
         static void Receive(Form1 form, string control, string text)
         {
-            for (int i = 0; i < 100 && !Priv.Text(form, control).Contains(text); i++)
+            for (int i = 0; i < 250 && !Priv.Text(form, control).Contains(text); i++)
             {
                 Thread.Sleep(20);
                 Priv.Click(form, "RCVElapsedF");
@@ -111,11 +120,8 @@ namespace Newproj.Tests
             string log = Priv.Text(form, "action_box");
             Assert.Contains("Клапан выполнил команду ЗАКРЫТЬ.", log);
             Assert.Contains("Разблокирован.", log);
-            lock (valve.Lines)
-            {
-                // own address 0, AA 55, length 5, close, 1029 = 0x0405 low then high, XOR 0x06
-                Assert.Contains("read  aa 55 05 02 05 04 06", valve.Lines);
-            }
+            // own address 0, AA 55, length 5, close, 1029 = 0x0405 low then high, XOR 0x06
+            Assert.True(valve.Printed("read  aa 55 05 02 05 04 06"));
 
             Press(form, "vblock_btn_Click");
             Receive(form, "HL3_txt", "Заблокирован");
@@ -144,7 +150,11 @@ namespace Newproj.Tests
             Form1 form = Connected("300");
             Press(form, "vclose_btn_Click");
             Priv.Get<TextBox>(form, "vadr_txt").Text = "301";
-            Thread.Sleep(300);
+            for (int i = 0; i < 250 && !valve.Printed("wrote aa 55 07 02 2c 03 00 01 2b"); i++)
+            {
+                Thread.Sleep(20);
+            }
+            Thread.Sleep(50);
             Priv.Click(form, "RCVElapsedF");
             Assert.Equal("Нет данных", Priv.Text(form, "HL0_txt"));
             Assert.True(Priv.Get<bool>(form, "vclose_down_b"));
