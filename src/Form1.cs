@@ -492,20 +492,21 @@ namespace Newproj
 
         #region Обработка события таймера анимации движения трубопроводов
         /// <summary>
-        /// Sends the pending command on the first tick after a press, then waits for its answer
-        /// until timer_ans_cnt reaches timer_ans_cnt_max. ctrl_btn_pressed_b marks it sent.
+        /// Sends the pending command on the first tick after a press, before the timeout is
+        /// tested, then waits for its answer until timer_ans_cnt reaches timer_ans_cnt_max.
+        /// ctrl_btn_pressed_b marks it sent.
         /// </summary>
         private void timerAnimElapsedF(object sender, System.EventArgs e)
         {
-            if (timer_ans_cnt >= timer_ans_cnt_max)
-            {
-                logAddMsgF("Нет ответа от клапана.");
-                endCommandF();
-            }
-            else if (!ctrl_btn_pressed_b)
+            if (!ctrl_btn_pressed_b)
             {
                 ctrl_btn_pressed_b = true;
                 sendCommandF(pendingComF());
+            }
+            else if (timer_ans_cnt >= timer_ans_cnt_max)
+            {
+                logAddMsgF("Нет ответа от клапана.");
+                endCommandF();
             }
         }
 
@@ -875,8 +876,9 @@ namespace Newproj
         }
 
         /// <summary>
-        /// Only records which command is pending and restarts the answer counter and animation
-        /// timer. No frame is sent here. The four command handlers keep exactly one pending flag
+        /// Only records which command is pending, marks it unsent and restarts the answer counter
+        /// and animation timer, so a press during another's wait sends on the next tick. No frame
+        /// is sent here. The four command handlers keep exactly one pending flag
         /// set.
         /// </summary>
         private void vopen_btn_Click(object sender, EventArgs e)
@@ -890,6 +892,7 @@ namespace Newproj
                 vunblock_down_b = false;
                 vtele_down_b = false;
                 timer_ans_cnt = 0;
+                ctrl_btn_pressed_b = false;
                 timerAnim.Start();
             }
             else
@@ -909,6 +912,7 @@ namespace Newproj
                 vunblock_down_b = false;
                 vtele_down_b = false;
                 timer_ans_cnt = 0;
+                ctrl_btn_pressed_b = false;
                 timerAnim.Start();
             }
             else
@@ -928,6 +932,7 @@ namespace Newproj
                 vunblock_down_b = false;
                 vtele_down_b = false;
                 timer_ans_cnt = 0;
+                ctrl_btn_pressed_b = false;
                 timerAnim.Start();
             }
             else
@@ -947,6 +952,7 @@ namespace Newproj
                 vunblock_down_b = true;
                 vtele_down_b = false;
                 timer_ans_cnt = 0;
+                ctrl_btn_pressed_b = false;
                 timerAnim.Start();
             }
             else
@@ -1113,6 +1119,7 @@ namespace Newproj
                 int ind = get_fizaddr_tab.SelectedCells[0].RowIndex;
                 search_txt.AutoCompleteCustomSource.Remove(get_fizaddr_tab.Rows[ind].Cells[1].Value.ToString());
                 get_fizaddr_tab.Rows.RemoveAt(ind);
+                s_bAddrTabChange = true;
             }
         }
 

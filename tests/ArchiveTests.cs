@@ -22,7 +22,7 @@ namespace Newproj.Tests
 
         public void Dispose()
         {
-            Directory.Delete(year, true);
+            Priv.RemoveReports();
         }
 
         static void CellClick(Archive archive, int column, string row_text)

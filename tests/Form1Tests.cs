@@ -19,6 +19,7 @@ namespace Newproj.Tests
         public void Dispose()
         {
             File.Delete(fizaddr);
+            Priv.RemoveReports();
         }
 
         static void AddRow(Form1 form, string valve, string address)
@@ -78,11 +79,11 @@ namespace Newproj.Tests
         [Fact]
         public void DeletedRowIsSavedOnClose()
         {
+            File.WriteAllText(fizaddr, "1\tКотельная\r\n34\tСклад\r\n", Encoding.GetEncoding(1251));
             using (Form1 form = Priv.LoadedForm1())
             {
-                AddRow(form, "1", "Котельная");
-                AddRow(form, "2", "Склад");
-                Assert.Equal(1, Priv.Get<DataGridView>(form, "get_fizaddr_tab").CurrentCell.RowIndex);
+                DataGridView tab = Priv.Get<DataGridView>(form, "get_fizaddr_tab");
+                tab.CurrentCell = tab.Rows[1].Cells[0];
                 Priv.Click(form, "del_addr_btn_Click");
                 Assert.DoesNotContain("Склад", Priv.Get<TextBox>(form, "search_txt").AutoCompleteCustomSource.Cast());
                 Priv.Click(form, "Form1_Close");

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -47,6 +48,16 @@ namespace Newproj.Tests
             Form1 form = new Form1();
             Click(form, "Form1_Load");
             return form;
+        }
+
+        /// <summary>Removes the Reports tree that Form1_Load and the archive tests make.</summary>
+        public static void RemoveReports()
+        {
+            string reports = Path.Combine(Application.StartupPath, "Reports");
+            if (Directory.Exists(reports))
+            {
+                Directory.Delete(reports, true);
+            }
         }
 
         public static string Text(Form form, string control)

@@ -53,6 +53,7 @@ namespace Newproj.Tests
             valve.Kill();
             valve.WaitForExit();
             File.Delete(Port);
+            Priv.RemoveReports();
         }
     }
 
@@ -129,6 +130,20 @@ namespace Newproj.Tests
             Receive(form, "action_box", "Клапан выполнил команду ОТКРЫТЬ.");
             Assert.Equal("Клапан закрыт", Priv.Text(form, "HL0_txt"));
             Assert.Equal("Заблокирован", Priv.Text(form, "HL3_txt"));
+            Close(form);
+        }
+
+        [Fact]
+        public void SecondCommandDuringWaitIsSentAndAnswered()
+        {
+            Form1 form = Connected("12");
+            Press(form, "vopen_btn_Click");
+            Press(form, "vclose_btn_Click");
+            Receive(form, "action_box", "Клапан выполнил команду ЗАКРЫТЬ.");
+            // own address 0, AA 55, length 5, close, 12 low then high, XOR 0x0B
+            Assert.True(valve.Printed("read  aa 55 05 02 0c 00 0b"));
+            Assert.Equal("Клапан закрыт", Priv.Text(form, "HL0_txt"));
+            Assert.False(Priv.Get<System.Windows.Forms.Timer>(form, "timerAnim").Enabled);
             Close(form);
         }
 
