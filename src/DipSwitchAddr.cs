@@ -435,8 +435,7 @@ namespace Newproj
 
         /// <summary>
         /// A whole number 0-2047 sets the address and every switch picture, unless upd_addr_bit is
-        /// writing the text from the bits. The buttons are found by Name, so the text set in
-        /// InitializeComponent, before they are added, finds none.
+        /// writing the text from the bits.
         /// </summary>
         private void addr_txt_TextChanged(object sender, EventArgs e)
         {
@@ -446,11 +445,7 @@ namespace Newproj
                 s_iValveAddr = val_i;
                 for (int i = 1; i <= 11; i++)
                 {
-                    Control bit_btn = this.Controls["bit" + i + "_btn"];
-                    if (bit_btn != null)
-                    {
-                        bit_btn.BackgroundImage = this.dip_sw_pics.Images[(s_iValveAddr >> (i - 1)) & 1];
-                    }
+                    this.Controls["bit" + i + "_btn"].BackgroundImage = this.dip_sw_pics.Images[(s_iValveAddr >> (i - 1)) & 1];
                 }
             }
             this.addr_txt_hex.Text = s_iValveAddr.ToString("X");
