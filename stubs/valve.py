@@ -44,6 +44,8 @@ def main():
     master, slave = os.openpty()
     tty.setraw(slave)
     if os.path.lexists(args.link):
+        if not os.path.islink(args.link):
+            sys.exit(args.link + " is there and is not a symbolic link; it is left as it is")
         os.remove(args.link)
     os.symlink(os.ttyname(slave), args.link)
     print("valve stand-in on", args.link, "->", os.ttyname(slave), flush=True)
