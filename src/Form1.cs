@@ -878,8 +878,7 @@ namespace Newproj
         /// <summary>
         /// Only records which command is pending, marks it unsent and restarts the answer counter
         /// and animation timer, so a press during another's wait sends on the next tick. No frame
-        /// is sent here. The four command handlers keep exactly one pending flag
-        /// set.
+        /// is sent here. The four command handlers keep exactly one pending flag set.
         /// </summary>
         private void vopen_btn_Click(object sender, EventArgs e)
         {
