@@ -519,10 +519,11 @@ namespace Newproj
             arhive_t_b = false;
 
             dataGridView1.Rows.Clear();
-            // GetDirectories throws if Reports\Archive is missing under the startup folder.
+            // With no Reports\Archive under the startup folder there are no years, and the
+            // no-data row is shown.
             di_dir = new System.IO.DirectoryInfo(Application.StartupPath + "\\Reports\\Archive\\");
 
-            di_dir_info = di_dir.GetDirectories();
+            di_dir_info = di_dir.Exists ? di_dir.GetDirectories() : new System.IO.DirectoryInfo[0];
 
             if (di_dir_info.Length != 0)
                 foreach (System.IO.DirectoryInfo di_dir_info_1 in di_dir_info)

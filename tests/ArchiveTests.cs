@@ -56,6 +56,10 @@ namespace Newproj.Tests
                 Assert.Equal(new[] { "Март" }, Rows(archive));
                 CellClick(archive, 1, "Март");
                 Assert.Contains("2031", Rows(archive));
+
+                Priv.RemoveReports();
+                Priv.Click(archive, "Archive_Load");
+                Assert.Equal(new[] { "Нет данных" }, Rows(archive));
             }
         }
 
