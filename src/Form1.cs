@@ -390,8 +390,7 @@ namespace Newproj
             {
                 if ((new_val == 1) && (pos_ans != ""))
                 {
-                    Color lampoff_clr = System.Drawing.Color.Tomato;
-                    lamp_lab.BackColor = lampoff_clr;
+                    lamp_lab.BackColor = System.Drawing.Color.Tomato;
                     this.Controls.Find(lamp_lab.Name + "_txt", true)[0].Text = "Клапан закрыт";
                     logAddMsgF(pos_ans);
                 }
@@ -399,8 +398,7 @@ namespace Newproj
                 {
                     if (neg_ans != "")
                     {
-                        Color lampon_clr = System.Drawing.Color.LightGreen;
-                        lamp_lab.BackColor = lampon_clr;
+                        lamp_lab.BackColor = System.Drawing.Color.LightGreen;
                         this.Controls.Find(lamp_lab.Name + "_txt", true)[0].Text = "Клапан открыт";
                         logAddMsgF(neg_ans);
                     }
@@ -754,8 +752,6 @@ namespace Newproj
         /// </summary>
         private string asciiToCharF(byte code_uc)
         {
-            string date;
-
             // Only the first 32 letters are reachable through the range branch. ё and № are
             // handled by their own codes above.
             string libsAkn = "абвгдежзийклмнопрстуфхцчшщъыьэюяё№";
@@ -763,25 +759,25 @@ namespace Newproj
 
             if (code_uc == 184)
             {
-                return (date = "ё");
+                return "ё";
             }
             else if (code_uc == 168)
             {
-                return (date = "Ё");
+                return "Ё";
             }
             else if (code_uc == 185)
             {
-                return (date = "№");
+                return "№";
             }
             else if ((code_uc <= 255) && (code_uc >= 224))
             {
-                return (date = libsAkn.Substring(code_uc - 224, 1));
+                return libsAkn.Substring(code_uc - 224, 1);
             }
             else if ((code_uc <= 223) && (code_uc >= 192))
             {
-                return (date = libsOkn.Substring(code_uc - 192, 1));
+                return libsOkn.Substring(code_uc - 192, 1);
             }
-            else return (date = ((char)(code_uc)).ToString());
+            else return ((char)code_uc).ToString();
         }
 
         /// <summary>
@@ -790,32 +786,30 @@ namespace Newproj
         /// </summary>
         private byte charToAsciiF(char code_wc)
         {
-            byte date;
-
             string libsAkn = "абвгдежзийклмнопрстуфхцчшщъыьэюяё";
             string libsOkn = "АБВГДЕЖЗИЙКЛМНОПРСТУФХЦЧШЩЪЫЬЭЮЯЁ";
 
             if (code_wc == 1105)
             {
-                return (date = 184);
+                return 184;
             }
             else if (code_wc == 1025)
             {
-                return (date = 168);
+                return 168;
             }
             else if (code_wc == 8470)
             {
-                return (date = 185);
+                return 185;
             }
             else if (libsAkn.IndexOf(code_wc) >= 0)
             {
-                return (date = (byte)(libsAkn.IndexOf(code_wc) + 224));
+                return (byte)(libsAkn.IndexOf(code_wc) + 224);
             }
             else if (libsOkn.IndexOf(code_wc) >= 0)
             {
-                return (date = (byte)(libsOkn.IndexOf(code_wc) + 192));
+                return (byte)(libsOkn.IndexOf(code_wc) + 192);
             }
-            else return (date = ((byte)(code_wc)));
+            else return (byte)code_wc;
         }
 
 
