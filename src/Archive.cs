@@ -43,15 +43,14 @@ namespace Newproj
         /// <summary>
         /// Clean up the component list.
         /// </summary>
-        private void ow()
+        private void cleanUpComponentsF()
         {
 
             if (components != null)
             {
-                // components is only disposed when it was created. It stays null in the shown
-                // code, so nothing is disposed here.
-                IDisposable s_this = components;
-                s_this.Dispose();
+                // components is only disposed when it was created. It stays null in this form,
+                // so nothing is disposed here.
+                components.Dispose();
             }
         }
         //////////////////////////////////////////////
@@ -379,7 +378,6 @@ namespace Newproj
 
             System.IO.DirectoryInfo di_dir = null;
             System.IO.FileInfo[] fi_fil;
-            System.IO.FileInfo fi_fil_info;
 
             arhive_y_b = false;
             arhive_m_b = false;
@@ -394,9 +392,8 @@ namespace Newproj
             // A file matched by "*.cit" always has a name longer than two characters. The
             // row-count test then adds the three parameter rows only once, however many files
             // match.
-            foreach (System.IO.FileInfo fi_fil_info_1 in fi_fil)
+            foreach (System.IO.FileInfo fi_fil_info in fi_fil)
             {
-                fi_fil_info = fi_fil_info_1;
                 if (fi_fil_info.Name.Length > 2)
                 {
                     // After the first file there are 3 rows, so later files add nothing.
@@ -428,7 +425,6 @@ namespace Newproj
 
             System.IO.DirectoryInfo di_dir = null;
             System.IO.DirectoryInfo[] di_dir_info;
-            System.IO.DirectoryInfo di_dir_info_x;
 
             arhive_y_b = false;
             arhive_m_b = false;
@@ -440,9 +436,8 @@ namespace Newproj
             di_dir_info = di_dir.GetDirectories();
 
             if (di_dir_info.Length != 0)
-                foreach (System.IO.DirectoryInfo di_dir_info_1 in di_dir_info)
+                foreach (System.IO.DirectoryInfo di_dir_info_x in di_dir_info)
                 {
-                    di_dir_info_x = di_dir_info_1;
                     // Only folder names of at most two characters are listed as days.
                     if (di_dir_info_x.Name.Length <= 2)
                     {
@@ -468,7 +463,6 @@ namespace Newproj
 
             System.IO.DirectoryInfo di_dir = null;
             System.IO.DirectoryInfo[] di_dir_info;
-            System.IO.DirectoryInfo di_dir_info_x;
 
             arhive_y_b = false;
             arhive_m_b = true;
@@ -480,9 +474,8 @@ namespace Newproj
             di_dir_info = di_dir.GetDirectories();
 
             if (di_dir_info.Length != 0)
-                foreach (System.IO.DirectoryInfo di_dir_info_1 in di_dir_info)
+                foreach (System.IO.DirectoryInfo di_dir_info_x in di_dir_info)
                 {
-                    di_dir_info_x = di_dir_info_1;
                     // Only folders named "01" to "12" map to a month name. The shortest name,
                     // "Май", has 3 characters, so every other folder name gives "" and is skipped.
                     if (monthNumToStrF(di_dir_info_x.Name).Length >= 3)
@@ -511,7 +504,6 @@ namespace Newproj
 
             System.IO.DirectoryInfo di_dir = null;
             System.IO.DirectoryInfo[] di_dir_info;
-            System.IO.DirectoryInfo di_dir_info_x;
 
             arhive_y_b = true;
             arhive_m_b = false;
@@ -526,9 +518,8 @@ namespace Newproj
             di_dir_info = di_dir.Exists ? di_dir.GetDirectories() : new System.IO.DirectoryInfo[0];
 
             if (di_dir_info.Length != 0)
-                foreach (System.IO.DirectoryInfo di_dir_info_1 in di_dir_info)
+                foreach (System.IO.DirectoryInfo di_dir_info_x in di_dir_info)
                 {
-                    di_dir_info_x = di_dir_info_1;
                     // Only four-character folder names are listed as years.
                     if (di_dir_info_x.Name.Length == 4)
                     {
@@ -585,12 +576,12 @@ namespace Newproj
         }
         //////////////////////////////////////////////
         //////////////////////////////////////////////
-        protected override void Dispose(bool itg)
+        protected override void Dispose(bool disposing)
         {
-            if (itg)
+            if (disposing)
             {
                 // base.Dispose runs even if freeing the components throws.
-                try { ow(); }
+                try { cleanUpComponentsF(); }
                 finally { base.Dispose(true); }
             }
             else { base.Dispose(false); }
