@@ -373,7 +373,7 @@ namespace Newproj
             this.secret_btn.Name = "secret_btn";
             this.secret_btn.Size = new System.Drawing.Size(10, 104);
             this.secret_btn.TabIndex = 68;
-            this.secret_btn.Click += new System.EventHandler(this.label12_Click);
+            this.secret_btn.Click += new System.EventHandler(this.secret_btn_Click);
             // 
             // firm_info
             // 
@@ -820,7 +820,7 @@ namespace Newproj
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.Form1_Load);
             this.Closed += new System.EventHandler(this.Form1_Close);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyPress);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.filtr_pic)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

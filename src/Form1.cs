@@ -77,7 +77,7 @@ namespace Newproj
         /// frame. Any other key disarms it. timerTPElapsedF also disarms it after more than 10
         /// ticks, so the sequence must be finished within that window.
         /// </summary>
-        private void Form1_KeyPress(object sender, KeyEventArgs e)
+        private void Form1_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.LWin)
             {
@@ -114,8 +114,8 @@ namespace Newproj
         #region Форма, её загрузка и закрытие
         /// <summary>
         /// The log file is set first, since every log line rewrites it. The designer holds the
-        /// address group at its extras-shown size, so it is laid out here as label12_Click hides
-        /// the extras.
+        /// address group at its extras-shown size, so it is laid out here as secret_btn_Click
+        /// hides the extras.
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -473,7 +473,7 @@ namespace Newproj
         private void timerTPElapsedF(object sender, System.EventArgs e)
         {
             // This only counts while the sequence is armed, and it resets all three sequence
-            // fields together with Form1_KeyPress.
+            // fields together with Form1_KeyDown.
             if (downloader_en_b)
             {
                 downloader_en_cnt += 1;
@@ -821,7 +821,7 @@ namespace Newproj
         /// grows back when they hide. Both branches must keep the same offset, or the table drifts
         /// on repeated clicks.
         /// </summary>
-        private void label12_Click(object sender, EventArgs e)
+        private void secret_btn_Click(object sender, EventArgs e)
         {
             if (textBox3.Visible)
             {

@@ -49,7 +49,7 @@ namespace Newproj.Tests
                 Assert.Equal(height + 110, group.Height);
                 Assert.Equal(search_top + 110, Priv.Get<TextBox>(form, "search_txt").Top);
                 // Showing the extras gives back the designer's layout.
-                Priv.Click(form, "label12_Click");
+                Priv.Click(form, "secret_btn_Click");
                 Assert.Equal(height, group.Height);
             }
         }
